@@ -15,7 +15,7 @@ public class Test : MonoBehaviour
 #if UNITY_ANDROID
             try {
                 Debug.Log(">>>>>>>>>>>>>>>>>>>>>>>>??????????????????????????????????????????? ");
-                var player = new AndroidJavaClass("com.unity3d.player.UnityPlayer"); 
+                using var player = new AndroidJavaClass("com.unity3d.player.UnityPlayer"); 
                 unityActivity = player.GetStatic<AndroidJavaObject>("currentActivity");
                 unityActivity.Call("installAPK","");
             }
@@ -29,13 +29,15 @@ public class Test : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
+#if UNITY_ANDROID
         if (Input.GetKeyDown(KeyCode.Space))
         {
-            AndroidJavaClass cls = new AndroidJavaClass("com.dalrezo.util.JavaUtil");
+            using AndroidJavaClass cls = new AndroidJavaClass("com.dalrezo.util.JavaUtil");
  
-            AndroidJavaObject jo = cls.CallStatic<AndroidJavaObject>("Inst");
+            using AndroidJavaObject jo = cls.CallStatic<AndroidJavaObject>("Inst");
             jo.Call("Print", "hello~~");
         }
+#endif
     }
 
    private void CallJavaFunc()

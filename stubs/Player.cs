@@ -1,4 +1,4 @@
-// Stand-in for the Unity player: makes Test with a Button, calls Start, then a frame per argument (click, space).
+// Stand-in for the Unity player: makes Test with a Button, calls Start, then a frame per argument.
 using System.Reflection;
 using UnityEngine;
 

@@ -19,8 +19,9 @@ namespace UnityEngine
         public static bool GetKeyDown(KeyCode key) => key == down;
     }
 
-    public class AndroidJavaObject(string path)
+    public class AndroidJavaObject(string path) : IDisposable
     {
+        public void Dispose() { }
         public T GetStatic<T>(string field) => (T)(object)new AndroidJavaObject(path + "." + field);
         public T CallStatic<T>(string method) => (T)(object)new AndroidJavaObject(path + "." + method + "()");
         public void Call(string method, string arg) => Debug.Log($"{path}.{method}(\"{arg}\")");
